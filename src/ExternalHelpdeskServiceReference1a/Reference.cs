@@ -898,4 +898,9 @@ namespace elvanor.ExternalHelpdeskServiceReference1a {
             }
         }
     }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ExternalHelpdeskLogMessageDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ExternalHelpdeskLogMessageDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
 }

@@ -722,4 +722,138 @@ namespace elvanor.ProjectTaskReference1a {
             }
         }
     }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ActionDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ActionDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="AddressDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class AddressDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ArticleBaseDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ArticleBaseDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="CheckListsGroupDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class CheckListsGroupDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="CheckListsTreeDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class CheckListsTreeDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ContactAndCodeDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ContactAndCodeDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ContactBaseDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ContactBaseDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ContractBaseDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ContractBaseDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="CoordinatesDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class CoordinatesDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomerBaseDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class CustomerBaseDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetCheckListGroupRequestDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class GetCheckListGroupRequestDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetProjectTaskCheckListTreeFileRequestDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class GetProjectTaskCheckListTreeFileRequestDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="InsertMeterReadingTaskDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class InsertMeterReadingTaskDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="MachineAndModelDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class MachineAndModelDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="MessageToTechnicianDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class MessageToTechnicianDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProjectActivityDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ProjectActivityDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProjectNoTaskNoDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ProjectNoTaskNoDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProjectTaksWithMessageDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ProjectTaksWithMessageDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProjectTaskCheckListTreeFileDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ProjectTaskCheckListTreeFileDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProjectTaskChecklistRequestDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ProjectTaskChecklistRequestDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProjectTaskDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ProjectTaskDataContract : ProjectTaskBaseDataContract {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProjectTaskPlannerRequestDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ProjectTaskPlannerRequestDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProjectTaskPlannerResponseDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class ProjectTaskPlannerResponseDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="PropertyDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class PropertyDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="SalesmanDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class SalesmanDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="SymptomDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class SymptomDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="TinyProjectDataContract", Namespace="http://schema.dallavex.com/2012/10/24")]
+    public class TinyProjectDataContract : object, System.Runtime.Serialization.IExtensibleDataObject {
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+    }
 }
