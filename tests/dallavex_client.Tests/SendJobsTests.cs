@@ -1,0 +1,109 @@
+using System;
+using System.IO;
+using System.Linq;
+using Xunit;
+using elvanor.M2MServiceReference1a;
+using static elvanor.Tests.M2MStandIn;
+
+namespace elvanor.Tests
+{
+    public class SendJobsTests
+    {
+        static int Send(M2MStandIn m2m, string fsm_file, string patterns_file = null)
+        {
+            return dallavex_client.SendToWebService(Sample("M2M.config"), fsm_file, patterns_file ?? Sample("MibPatternDefinitions.xml"), m2m.Endpoint, "user", "pass", 7, 0);
+        }
+
+        static string WriteFsm(string content)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, content);
+            return path;
+        }
+
+        [Fact]
+        public void Page_counters_send_each_printer_with_its_labelled_counters()
+        {
+            using M2MStandIn m2m = new M2MStandIn();
+
+            Assert.Equal(0, Send(m2m, Sample("PageCounters.xml")));
+
+            var devices = m2m.Service.Systems[7];
+            Assert.Equal(new[] { "00:1B:A9:10:20:32", "CX4500A0012" }, devices.Keys.OrderBy(id => id));
+            Assert.Equal("192.0.2.21", devices["CX4500A0012"].Device.IpAddress);
+            Assert.Equal("xxxxxxxx", devices["00:1B:A9:10:20:32"].Device.SerialNumber);
+            Assert.Equal(new[] { "Total black=120340", "Total color=45012", "Lifetime=165352", "Copies=8810" },
+                         devices["CX4500A0012"].Readings.MeterReading.Select(counter => counter.Label + "=" + counter.Value));
+        }
+
+        [Theory]
+        [InlineData("PrinterProblem.xml", "Error", "Paper jam in tray 2", "4711", "2026-12-02T10:05:00")]
+        [InlineData("MarkerThreshold.xml", "MarkerThreshold", "Cyan toner below 10%", "6001", "2026-12-04T12:30:00")]
+        [InlineData("MaintenanceEvent.xml", "MaintenanceEvent", "Fuser unit end of life", "5120", "2026-12-03T07:00:00")]
+        public void Device_alerts_send_state_message_event_and_start(string file, string state, string message, string event_id, string started)
+        {
+            using M2MStandIn m2m = new M2MStandIn();
+
+            Assert.Equal(0, Send(m2m, Sample(file)));
+
+            Assert.Equal(2, m2m.Service.Systems[7].Count);
+            DeviceServiceAlertDataContract alert = Assert.Single(m2m.Service.Systems[7]["CX4500A0012"].Alerts);
+            Assert.Equal(state, alert.DeviceState);
+            Assert.Equal(message, alert.Message);
+            Assert.Equal(event_id, alert.EventId);
+            Assert.Equal(DateTime.Parse(started), alert.StartedAt);
+        }
+
+        [Fact]
+        public void Consumable_levels_send_one_device_per_printer_with_names_cut_at_the_serial()
+        {
+            using M2MStandIn m2m = new M2MStandIn();
+
+            Assert.Equal(0, Send(m2m, Sample("ConsumablesLevels.xml")));
+
+            var devices = m2m.Service.Systems[7];
+            Assert.Equal(2, devices.Count);
+            Assert.Equal(new[] { "Black Toner Cartridge|black|2|64", "Cyan Toner Cartridge|cyan|2|8.5", "Waste Toner Box|Unknown|1|100" },
+                         devices["CX4500A0012"].Readings.TonerLevels.Select(c => $"{c.ConsumableName}|{c.ConsumableColorantType}|{c.ConsumableType}|{c.ConsumableLevel}"));
+            Assert.Equal("Toner 300", Assert.Single(devices["MX300B0457"].Readings.TonerLevels).ConsumableName);
+        }
+
+        [Fact]
+        public void An_endpoint_where_nothing_listens_returns_the_communication_error()
+        {
+            string endpoint;
+            using (M2MStandIn stopped = new M2MStandIn())
+            {
+                endpoint = stopped.Endpoint;
+            }
+            Assert.Equal(-22, dallavex_client.SendToWebService(Sample("M2M.config"), Sample("PageCounters.xml"), Sample("MibPatternDefinitions.xml"), endpoint, "user", "pass", 7, 0));
+        }
+
+        [Fact]
+        public void Unreadable_or_unhandled_files_return_their_error_and_send_nothing()
+        {
+            using M2MStandIn m2m = new M2MStandIn();
+
+            Assert.Equal(-150, Send(m2m, Path.Combine(Path.GetTempPath(), "no-such-fsm.xml")));
+            Assert.Equal(-156, Send(m2m, WriteFsm("<PageCounters><Data></PageCounters>")));
+            Assert.Equal(-152, Send(m2m, WriteFsm("<ClickLimitOverrun><Data /></ClickLimitOverrun>")));
+            Assert.Equal(-155, Send(m2m, Sample("ConsumablesLevels.xml"), Path.Combine(Path.GetTempPath(), "no-such-patterns.xml")));
+            Assert.Empty(m2m.Service.Systems);
+        }
+
+        [Fact]
+        public void A_record_without_MACAddress_returns_its_error_and_the_others_are_sent()
+        {
+            using M2MStandIn m2m = new M2MStandIn();
+            string fsm = WriteFsm("<PageCounters><Columns><CounterBW>Total black</CounterBW></Columns>"
+                + "<Data><SerialNo>NOMAC1</SerialNo><PrinterIP>192.0.2.30</PrinterIP><Model>M</Model><CounterBW>5</CounterBW></Data>"
+                + "<Data><SerialNo>OK2</SerialNo><MACAddress>00:1B:A9:10:20:40</MACAddress><PrinterIP>192.0.2.31</PrinterIP><Model>M</Model><CounterBW>6</CounterBW></Data>"
+                + "</PageCounters>");
+
+            Assert.Equal(-160, Send(m2m, fsm));
+
+            Assert.Equal(new[] { "OK2" }, m2m.Service.Systems[7].Keys);
+            Assert.Equal(6, Assert.Single(m2m.Service.Systems[7]["OK2"].Readings.MeterReading).Value);
+        }
+    }
+}
