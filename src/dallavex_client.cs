@@ -118,7 +118,7 @@ namespace elvanor
             if (m2m_binding != null)
             {
                 // test webservice connection
-                retval = TestWebServiceConnection(m2m_binding, endpoint_adr);
+                retval = TestWebServiceConnection(m2m_binding, endpoint_adr, bypass_server_cert_validation);
             }
             else
             {
@@ -162,7 +162,7 @@ namespace elvanor
             return retval;
         }
 
-        private int TestWebServiceConnection(Binding binding, string endpoint_adr)
+        private int TestWebServiceConnection(Binding binding, string endpoint_adr, int bypass_server_cert_validation)
         {
             int retval = -1;
             EndpointAddress endpoint = null;
@@ -179,6 +179,14 @@ namespace elvanor
                 {
                     m2mscc.ClientCredentials.UserName.UserName = username;
                     m2mscc.ClientCredentials.UserName.Password = pass;
+                    if (bypass_server_cert_validation > 0)
+                    {
+                        m2mscc.ClientCredentials.ServiceCertificate.SslCertificateAuthentication = new System.ServiceModel.Security.X509ServiceCertificateAuthentication()
+                        {
+                            CertificateValidationMode = System.ServiceModel.Security.X509CertificateValidationMode.None,
+                            RevocationMode = System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck
+                        };
+                    }
                     string retval_string = m2mscc.Echo(M2MECHOSTRING);
                     if (retval_string.Contains(M2MECHOSTRING) != true)
                     {

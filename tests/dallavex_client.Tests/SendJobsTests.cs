@@ -69,6 +69,18 @@ namespace elvanor.Tests
         }
 
         [Fact]
+        public void Https_with_a_self_signed_certificate_is_refused_unless_validation_is_bypassed()
+        {
+            using M2MStandIn m2m = new M2MStandIn("https");
+
+            Assert.Equal(-27, dallavex_client.SendToWebService(Sample("M2M.https.config"), Sample("PageCounters.xml"), Sample("MibPatternDefinitions.xml"), m2m.Endpoint, "user", "pass", 7, 0));
+            Assert.Empty(m2m.Service.Systems);
+
+            Assert.Equal(0, dallavex_client.SendToWebService(Sample("M2M.https.config"), Sample("PageCounters.xml"), Sample("MibPatternDefinitions.xml"), m2m.Endpoint, "user", "pass", 7, 1));
+            Assert.Equal(2, m2m.Service.Systems[7].Count);
+        }
+
+        [Fact]
         public void An_endpoint_where_nothing_listens_returns_the_communication_error()
         {
             string endpoint;
