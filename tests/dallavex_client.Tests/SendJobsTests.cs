@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using Xunit;
 using elvanor.M2MServiceReference1a;
 using static elvanor.Tests.M2MStandIn;
@@ -52,6 +53,13 @@ namespace elvanor.Tests
             Assert.Equal(message, alert.Message);
             Assert.Equal(event_id, alert.EventId);
             Assert.Equal(DateTime.Parse(started), alert.StartedAt);
+        }
+
+        [Fact]
+        public void An_alert_without_a_readable_timestamp_starts_now()
+        {
+            DateTime before = DateTime.Now;
+            Assert.InRange(new FSM_xml().convert_datetime(XElement.Parse("<Data><Timestamp>yesterday</Timestamp></Data>")), before, DateTime.Now);
         }
 
         [Fact]
