@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ServiceModel;                 // wcf binding
 using System.ServiceModel.Channels;        // wcf Binding ServiceModel.Channels
 using System.Xml.Linq;                     // for linq to xml
@@ -22,25 +23,13 @@ namespace elvanor
                 config_result = (int)ec_errors.CONFIG_FILE_NOTFOUND;
                 return null;
             }
-            XElement bindings = null;
-            if (config_doc.Root.Name == "configuration" && config_doc.Root.Element("system.serviceModel") != null)
-            {
-                bindings = config_doc.Root.Element("system.serviceModel").Element("bindings");
-            }
+            XElement bindings = config_doc.Root.Name == "configuration" ? config_doc.Root.Element("system.serviceModel")?.Element("bindings") : null;
             if (bindings == null)
             {
                 config_result = (int)ec_errors.CONFIG_BINDINGSECTION_NOTFOUND;
                 return null;
             }
-            XElement binding_element = null;
-            foreach (XElement element in bindings.Elements("ws2007HttpBinding").Elements("binding"))
-            {
-                if ((string)element.Attribute("name") == binding_name)
-                {
-                    binding_element = element;
-                    break;
-                }
-            }
+            XElement binding_element = bindings.Elements("ws2007HttpBinding").Elements("binding").FirstOrDefault(element => (string)element.Attribute("name") == binding_name);
             if (binding_element == null)
             {
                 config_result = (int)ec_errors.CONFIG_BINDING_NOTFOUND;
