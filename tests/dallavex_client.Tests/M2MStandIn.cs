@@ -25,6 +25,13 @@ namespace elvanor.Tests
             return Path.Combine(AppContext.BaseDirectory, "samples", name);
         }
 
+        public static string WriteTemp(string content)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, content);
+            return path;
+        }
+
         public void Dispose()
         {
             app.StopAsync().Wait();

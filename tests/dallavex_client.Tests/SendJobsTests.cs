@@ -10,16 +10,9 @@ namespace elvanor.Tests
 {
     public class SendJobsTests
     {
-        static int Send(M2MStandIn m2m, string fsm_file, string patterns_file = null)
+        static int Send(string endpoint, string fsm_file, string patterns_file = null, string config = "M2M.config", int bypass_server_cert_validation = 0)
         {
-            return dallavex_client.SendToWebService(Sample("M2M.config"), fsm_file, patterns_file ?? Sample("MibPatternDefinitions.xml"), m2m.Endpoint, "user", "pass", 7, 0);
-        }
-
-        static string WriteFsm(string content)
-        {
-            string path = Path.GetTempFileName();
-            File.WriteAllText(path, content);
-            return path;
+            return dallavex_client.SendToWebService(Sample(config), fsm_file, patterns_file ?? Sample("MibPatternDefinitions.xml"), endpoint, "user", "pass", 7, bypass_server_cert_validation);
         }
 
         [Fact]
@@ -27,7 +20,7 @@ namespace elvanor.Tests
         {
             using M2MStandIn m2m = new M2MStandIn();
 
-            Assert.Equal(0, Send(m2m, Sample("PageCounters.xml")));
+            Assert.Equal(0, Send(m2m.Endpoint, Sample("PageCounters.xml")));
 
             var devices = m2m.Service.Systems[7];
             Assert.Equal(new[] { "00:1B:A9:10:20:32", "CX4500A0012" }, devices.Keys.OrderBy(id => id));
@@ -45,7 +38,7 @@ namespace elvanor.Tests
         {
             using M2MStandIn m2m = new M2MStandIn();
 
-            Assert.Equal(0, Send(m2m, Sample(file)));
+            Assert.Equal(0, Send(m2m.Endpoint, Sample(file)));
 
             Assert.Equal(2, m2m.Service.Systems[7].Count);
             DeviceServiceAlertDataContract alert = Assert.Single(m2m.Service.Systems[7]["CX4500A0012"].Alerts);
@@ -67,7 +60,7 @@ namespace elvanor.Tests
         {
             using M2MStandIn m2m = new M2MStandIn();
 
-            Assert.Equal(0, Send(m2m, Sample("ConsumablesLevels.xml")));
+            Assert.Equal(0, Send(m2m.Endpoint, Sample("ConsumablesLevels.xml")));
 
             var devices = m2m.Service.Systems[7];
             Assert.Equal(2, devices.Count);
@@ -81,10 +74,10 @@ namespace elvanor.Tests
         {
             using M2MStandIn m2m = new M2MStandIn("https");
 
-            Assert.Equal(-27, dallavex_client.SendToWebService(Sample("M2M.https.config"), Sample("PageCounters.xml"), Sample("MibPatternDefinitions.xml"), m2m.Endpoint, "user", "pass", 7, 0));
+            Assert.Equal(-27, Send(m2m.Endpoint, Sample("PageCounters.xml"), config: "M2M.https.config"));
             Assert.Empty(m2m.Service.Systems);
 
-            Assert.Equal(0, dallavex_client.SendToWebService(Sample("M2M.https.config"), Sample("PageCounters.xml"), Sample("MibPatternDefinitions.xml"), m2m.Endpoint, "user", "pass", 7, 1));
+            Assert.Equal(0, Send(m2m.Endpoint, Sample("PageCounters.xml"), config: "M2M.https.config", bypass_server_cert_validation: 1));
             Assert.Equal(2, m2m.Service.Systems[7].Count);
         }
 
@@ -96,7 +89,7 @@ namespace elvanor.Tests
             {
                 endpoint = stopped.Endpoint;
             }
-            Assert.Equal(-22, dallavex_client.SendToWebService(Sample("M2M.config"), Sample("PageCounters.xml"), Sample("MibPatternDefinitions.xml"), endpoint, "user", "pass", 7, 0));
+            Assert.Equal(-22, Send(endpoint, Sample("PageCounters.xml")));
         }
 
         [Fact]
@@ -104,10 +97,10 @@ namespace elvanor.Tests
         {
             using M2MStandIn m2m = new M2MStandIn();
 
-            Assert.Equal(-150, Send(m2m, Path.Combine(Path.GetTempPath(), "no-such-fsm.xml")));
-            Assert.Equal(-156, Send(m2m, WriteFsm("<PageCounters><Data></PageCounters>")));
-            Assert.Equal(-152, Send(m2m, WriteFsm("<ClickLimitOverrun><Data /></ClickLimitOverrun>")));
-            Assert.Equal(-155, Send(m2m, Sample("ConsumablesLevels.xml"), Path.Combine(Path.GetTempPath(), "no-such-patterns.xml")));
+            Assert.Equal(-150, Send(m2m.Endpoint, Path.Combine(Path.GetTempPath(), "no-such-fsm.xml")));
+            Assert.Equal(-156, Send(m2m.Endpoint, WriteTemp("<PageCounters><Data></PageCounters>")));
+            Assert.Equal(-152, Send(m2m.Endpoint, WriteTemp("<ClickLimitOverrun><Data /></ClickLimitOverrun>")));
+            Assert.Equal(-155, Send(m2m.Endpoint, Sample("ConsumablesLevels.xml"), Path.Combine(Path.GetTempPath(), "no-such-patterns.xml")));
             Assert.Empty(m2m.Service.Systems);
         }
 
@@ -115,12 +108,12 @@ namespace elvanor.Tests
         public void A_record_without_MACAddress_returns_its_error_and_the_others_are_sent()
         {
             using M2MStandIn m2m = new M2MStandIn();
-            string fsm = WriteFsm("<PageCounters><Columns><CounterBW>Total black</CounterBW></Columns>"
+            string fsm = WriteTemp("<PageCounters><Columns><CounterBW>Total black</CounterBW></Columns>"
                 + "<Data><SerialNo>NOMAC1</SerialNo><PrinterIP>192.0.2.30</PrinterIP><Model>M</Model><CounterBW>5</CounterBW></Data>"
                 + "<Data><SerialNo>OK2</SerialNo><MACAddress>00:1B:A9:10:20:40</MACAddress><PrinterIP>192.0.2.31</PrinterIP><Model>M</Model><CounterBW>6</CounterBW></Data>"
                 + "</PageCounters>");
 
-            Assert.Equal(-160, Send(m2m, fsm));
+            Assert.Equal(-160, Send(m2m.Endpoint, fsm));
 
             Assert.Equal(new[] { "OK2" }, m2m.Service.Systems[7].Keys);
             Assert.Equal(6, Assert.Single(m2m.Service.Systems[7]["OK2"].Readings.MeterReading).Value);
