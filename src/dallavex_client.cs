@@ -105,12 +105,13 @@ namespace elvanor
             username = user;
             pass = password;
 
-           if (bypass_server_cert_validation > 0 ) 
-            {
-                System.Net.ServicePointManager.ServerCertificateValidationCallback += (se, cert, chain, sslerror) =>
+            System.Net.Security.RemoteCertificateValidationCallback bypass_callback = (se, cert, chain, sslerror) =>
                 { 
                     return true;
                 };
+           if (bypass_server_cert_validation > 0 ) 
+            {
+                System.Net.ServicePointManager.ServerCertificateValidationCallback += bypass_callback;
             }
 
             // resolve binding from config
@@ -150,14 +151,17 @@ namespace elvanor
                             break;
                         default:
                             retval = (int)ec_errors.FSM_XML_TYPE_NOTSUPPORTED;
+                            m2mscc.Abort();
                             break;
                     }
                 }
                 else
                 {
                     retval = xml_result;
+                    m2mscc.Abort();
                 }
             }
+            System.Net.ServicePointManager.ServerCertificateValidationCallback -= bypass_callback;
             // return to caller
             return retval;
         }
@@ -191,6 +195,7 @@ namespace elvanor
                     if (retval_string.Contains(M2MECHOSTRING) != true)
                     {
                         retval = (int)ec_errors.WS_M2MCONNECT_ECHO_FAILED;
+                        m2mscc.Abort();
                     }
                     else
                     {
@@ -265,6 +270,7 @@ namespace elvanor
             if (fsm_mib_patterns.xml_state < 0)
             {
                 retval = (int)ec_errors.FSM_XML_PATTERNS_NOTFOUND;
+                m2mscc.Abort();
                 return retval;
             }
 
@@ -386,7 +392,7 @@ namespace elvanor
             }
 
             XElement consumable_description_element = data_item.Element(FSM_CONSUMABLE_DESCR);
-            consumable_descr_string = (string)consumable_description_element;
+            consumable_descr_string = (string)consumable_description_element ?? "";
             if (consumable_descr_string.Length > 0)
             {
                 if (fsm_mib_patterns.fsm_xml_patterns != null)
@@ -418,7 +424,7 @@ namespace elvanor
                 string tmp_level_string = "";
                 cl.ConsumableLevel = (float)data_item.Element(FSM_CONSUMABLE_LEVEL);
                 tmp_level_string = (string)(data_item.Element(FSM_COLORANT_TYPE));
-                if (tmp_level_string.Length > 0)
+                if (!string.IsNullOrEmpty(tmp_level_string))
                 {
                     cl.ConsumableColorantType = tmp_level_string;
                 }
@@ -567,7 +573,7 @@ namespace elvanor
             {
                 retval = (int)ec_errors.FSM_XML_PRINTER_TAG_NOTFOUND;
             }
-            if ((serial_number.Length == 0) ||
+            if ((string.IsNullOrEmpty(serial_number)) ||
                 (serial_number.Contains("xxx")) ||
                 (serial_number.Contains("XXX")))
             {
@@ -624,12 +630,12 @@ namespace elvanor
                             if (fsm_xml.GetFiletype() == dallavex_client.FSM_PRINTERPROBLEM)
                             {
                                 device_state = (string)data_item.Element(dallavex_client.FSM_DEVICE_STATE);
-                                if (device_state.Length > 0)
+                                if (!string.IsNullOrEmpty(device_state))
                                 {
                                     device_alert.DeviceState = device_state;
                                 }
                                 error_message = (string)data_item.Element(dallavex_client.FSM_DEVICE_STATE_MESSAGE);
-                                if (error_message.Length > 0)
+                                if (!string.IsNullOrEmpty(error_message))
                                 {
                                     device_alert.Message = error_message;
                                 }
@@ -642,7 +648,7 @@ namespace elvanor
                                     device_alert.DeviceState = device_state;
                                 }
                                 error_message = (string)data_item.Element(dallavex_client.FSM_CONSUMABLE_MESSAGE);
-                                if (error_message.Length > 0)
+                                if (!string.IsNullOrEmpty(error_message))
                                 {
                                     device_alert.Message = error_message;
                                 }
@@ -655,7 +661,7 @@ namespace elvanor
                                     device_alert.DeviceState = device_state;
                                 }
                                 error_message = (string)data_item.Element(dallavex_client.FSM_MAINTENANCE_MESSAGE);
-                                if (error_message.Length > 0)
+                                if (!string.IsNullOrEmpty(error_message))
                                 {
                                     device_alert.Message = error_message;
                                 }

@@ -216,6 +216,7 @@ namespace elvanor.ProjectTaskReference1a {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool UseSolutionTimeField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler ProjectTaskBaseDataContractPropertyChanged;
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {

@@ -49,6 +49,20 @@ namespace elvanor.Tests
         }
 
         [Fact]
+        public void A_printer_problem_without_PrinterError_is_sent_without_a_message()
+        {
+            using M2MStandIn m2m = new M2MStandIn();
+            string fsm = WriteTemp("<PrinterProblem><Data><SerialNo>P1</SerialNo><MACAddress>00:1B:A9:10:20:70</MACAddress>"
+                + "<PrinterIP>192.0.2.70</PrinterIP><Model>M</Model><DeviceState>Warning</DeviceState></Data></PrinterProblem>");
+
+            Assert.Equal(0, Send(m2m.Endpoint, fsm));
+
+            DeviceServiceAlertDataContract alert = Assert.Single(m2m.Service.Systems[7]["P1"].Alerts);
+            Assert.Equal("Warning", alert.DeviceState);
+            Assert.Null(alert.Message);
+        }
+
+        [Fact]
         public void An_alert_without_a_readable_timestamp_starts_now()
         {
             DateTime before = DateTime.Now;
@@ -70,6 +84,21 @@ namespace elvanor.Tests
         }
 
         [Fact]
+        public void A_consumable_without_colorant_or_name_keeps_its_level()
+        {
+            using M2MStandIn m2m = new M2MStandIn();
+            string fsm = WriteTemp("<ConsumablesLevels>"
+                + "<Data><SerialNo>C1</SerialNo><MACAddress>00:1B:A9:10:20:60</MACAddress><PrinterIP>192.0.2.60</PrinterIP><Model>M</Model><Consumable>Drum</Consumable><Level>55</Level></Data>"
+                + "<Data><SerialNo>C1</SerialNo><MACAddress>00:1B:A9:10:20:60</MACAddress><PrinterIP>192.0.2.60</PrinterIP><Model>M</Model><Level>42</Level><Colorant>black</Colorant></Data>"
+                + "</ConsumablesLevels>");
+
+            Assert.Equal(0, Send(m2m.Endpoint, fsm));
+
+            Assert.Equal(new[] { "Drum|Unknown|2|55", "|black|2|42" },
+                         m2m.Service.Systems[7]["C1"].Readings.TonerLevels.Select(c => $"{c.ConsumableName}|{c.ConsumableColorantType}|{c.ConsumableType}|{c.ConsumableLevel}"));
+        }
+
+        [Fact]
         public void Https_with_a_self_signed_certificate_is_refused_unless_validation_is_bypassed()
         {
             using M2MStandIn m2m = new M2MStandIn("https");
@@ -79,6 +108,7 @@ namespace elvanor.Tests
 
             Assert.Equal(0, Send(m2m.Endpoint, Sample("PageCounters.xml"), config: "M2M.https.config", bypass_server_cert_validation: 1));
             Assert.Equal(2, m2m.Service.Systems[7].Count);
+            Assert.Null(System.Net.ServicePointManager.ServerCertificateValidationCallback);
         }
 
         [Fact]
@@ -105,11 +135,12 @@ namespace elvanor.Tests
         }
 
         [Fact]
-        public void A_record_without_MACAddress_returns_its_error_and_the_others_are_sent()
+        public void A_record_without_MACAddress_or_SerialNo_returns_its_error_and_the_others_are_sent()
         {
             using M2MStandIn m2m = new M2MStandIn();
             string fsm = WriteTemp("<PageCounters><Columns><CounterBW>Total black</CounterBW></Columns>"
                 + "<Data><SerialNo>NOMAC1</SerialNo><PrinterIP>192.0.2.30</PrinterIP><Model>M</Model><CounterBW>5</CounterBW></Data>"
+                + "<Data><MACAddress>00:1B:A9:10:20:50</MACAddress><PrinterIP>192.0.2.50</PrinterIP><Model>M</Model><CounterBW>7</CounterBW></Data>"
                 + "<Data><SerialNo>OK2</SerialNo><MACAddress>00:1B:A9:10:20:40</MACAddress><PrinterIP>192.0.2.31</PrinterIP><Model>M</Model><CounterBW>6</CounterBW></Data>"
                 + "</PageCounters>");
 
