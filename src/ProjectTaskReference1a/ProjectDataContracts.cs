@@ -118,22 +118,22 @@ namespace elvanor.ProjectTaskReference1a {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
                 do {
-                    propertyChanged = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
-                } while ((handler != propertyChanged));
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combinedHandler, previousHandler);
+                } while ((currentHandler != previousHandler));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
                 do {
-                    propertyChanged = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
-                } while ((handler != propertyChanged));
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combinedHandler, previousHandler);
+                } while ((currentHandler != previousHandler));
             }
         }
 
@@ -248,22 +248,22 @@ namespace elvanor.ProjectTaskReference1a {
 
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                global::System.ComponentModel.PropertyChangedEventHandler currentHandler = this.propertyChangedField;
+                global::System.ComponentModel.PropertyChangedEventHandler previousHandler;
                 do {
-                    propertyChanged = handler;
-                    global::System.ComponentModel.PropertyChangedEventHandler handler2 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(propertyChanged, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
-                } while ((handler != propertyChanged));
+                    previousHandler = currentHandler;
+                    global::System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(previousHandler, value)));
+                    currentHandler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combinedHandler, previousHandler);
+                } while ((currentHandler != previousHandler));
             }
             remove {
-                global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                global::System.ComponentModel.PropertyChangedEventHandler currentHandler = this.propertyChangedField;
+                global::System.ComponentModel.PropertyChangedEventHandler previousHandler;
                 do {
-                    propertyChanged = handler;
-                    global::System.ComponentModel.PropertyChangedEventHandler handler2 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(propertyChanged, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
-                } while ((handler != propertyChanged));
+                    previousHandler = currentHandler;
+                    global::System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(previousHandler, value)));
+                    currentHandler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combinedHandler, previousHandler);
+                } while ((currentHandler != previousHandler));
             }
         }
 
@@ -683,22 +683,22 @@ namespace elvanor.ProjectTaskReference1a {
 
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                global::System.ComponentModel.PropertyChangedEventHandler currentHandler = this.propertyChangedField;
+                global::System.ComponentModel.PropertyChangedEventHandler previousHandler;
                 do {
-                    propertyChanged = handler;
-                    global::System.ComponentModel.PropertyChangedEventHandler handler2 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(propertyChanged, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
-                } while ((handler != propertyChanged));
+                    previousHandler = currentHandler;
+                    global::System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(previousHandler, value)));
+                    currentHandler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combinedHandler, previousHandler);
+                } while ((currentHandler != previousHandler));
             }
             remove {
-                global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                global::System.ComponentModel.PropertyChangedEventHandler currentHandler = this.propertyChangedField;
+                global::System.ComponentModel.PropertyChangedEventHandler previousHandler;
                 do {
-                    propertyChanged = handler;
-                    global::System.ComponentModel.PropertyChangedEventHandler handler2 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(propertyChanged, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
-                } while ((handler != propertyChanged));
+                    previousHandler = currentHandler;
+                    global::System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(previousHandler, value)));
+                    currentHandler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combinedHandler, previousHandler);
+                } while ((currentHandler != previousHandler));
             }
         }
 

@@ -844,24 +844,24 @@ namespace elvanor.ProjectTaskReference1a {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler2;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
                 do {
-                    PropertyChangedHandler2 = PropertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedHandler2, value)));
-                    PropertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedHandler3, PropertyChangedHandler2);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedHandler != (object)PropertyChangedHandler2);
+                    while ((object)currentHandler != (object)previousHandler);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler2;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
                 do {
-                    PropertyChangedHandler2 = PropertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedHandler2, value)));
-                    PropertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedHandler3, PropertyChangedHandler2);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedHandler != (object)PropertyChangedHandler2);
+                    while ((object)currentHandler != (object)previousHandler);
             }
         }
         
@@ -976,24 +976,24 @@ namespace elvanor.ProjectTaskReference1a {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler2;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
                 do {
-                    PropertyChangedHandler2 = PropertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedHandler2, value)));
-                    PropertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedHandler3, PropertyChangedHandler2);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedHandler != (object)PropertyChangedHandler2);
+                    while ((object)currentHandler != (object)previousHandler);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler2;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
                 do {
-                    PropertyChangedHandler2 = PropertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedHandler2, value)));
-                    PropertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedHandler3, PropertyChangedHandler2);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedHandler != (object)PropertyChangedHandler2);
+                    while ((object)currentHandler != (object)previousHandler);
             }
         }
         

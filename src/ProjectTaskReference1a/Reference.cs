@@ -54,24 +54,24 @@ namespace elvanor.ProjectTaskReference1a {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
                 do {
-                    PropertyChangedEvent = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedEvent2 != PropertyChangedEvent);
+                    while ((object)currentHandler != previousHandler);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
                 do {
-                    PropertyChangedEvent = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedEvent2 != PropertyChangedEvent);
+                    while ((object)currentHandler != previousHandler);
             }
         }
         
@@ -170,24 +170,24 @@ namespace elvanor.ProjectTaskReference1a {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
                 do {
-                    PropertyChangedEvent = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedEvent2 != PropertyChangedEvent);
+                    while ((object)currentHandler != previousHandler);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
                 do {
-                    PropertyChangedEvent = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedEvent2 != PropertyChangedEvent);
+                    while ((object)currentHandler != previousHandler);
             }
         }
         
@@ -286,24 +286,24 @@ namespace elvanor.ProjectTaskReference1a {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
                 do {
-                    PropertyChangedEvent = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedEvent2 != PropertyChangedEvent);
+                    while ((object)currentHandler != previousHandler);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
                 do {
-                    PropertyChangedEvent = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedEvent2 != PropertyChangedEvent);
+                    while ((object)currentHandler != previousHandler);
             }
         }
         
@@ -578,24 +578,24 @@ namespace elvanor.ProjectTaskReference1a {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
                 do {
-                    PropertyChangedEvent = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedEvent2 != PropertyChangedEvent);
+                    while ((object)currentHandler != previousHandler);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
                 do {
-                    PropertyChangedEvent = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedEvent2 != PropertyChangedEvent);
+                    while ((object)currentHandler != previousHandler);
             }
         }
         
@@ -694,24 +694,24 @@ namespace elvanor.ProjectTaskReference1a {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
                 do {
-                    PropertyChangedEvent = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedEvent2 != PropertyChangedEvent);
+                    while ((object)currentHandler != previousHandler);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
                 do {
-                    PropertyChangedEvent = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent3, PropertyChangedEvent);
+                    previousHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler combinedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, combinedHandler, previousHandler);
                 }
-                    while ((object)PropertyChangedEvent2 != PropertyChangedEvent);
+                    while ((object)currentHandler != previousHandler);
             }
         }
         
