@@ -1,5 +1,5 @@
 namespace elvanor.CustomerServiceReference1a {
-    /* - SKELETON SUMMARY -
+    /*
     Name: elvanor.CustomerServiceReference1a.CustomerService 
     Namespace: http://schema.dallavex.com/2012/10/24 
     Operations:

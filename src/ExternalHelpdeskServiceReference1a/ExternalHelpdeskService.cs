@@ -1,5 +1,5 @@
 namespace elvanor.ExternalHelpdeskServiceReference1a {
-    /* - SKELETON SUMMARY -
+    /*
     Name: elvanor.ExternalHelpdeskServiceReference1a.ExternalHelpdeskService 
     Namespace: http://schema.dallavex.com/2012/10/24 
     Operations:

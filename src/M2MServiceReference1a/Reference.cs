@@ -1,5 +1,5 @@
 namespace elvanor.M2MServiceReference1a {
-    /* - SKELETON SUMMARY -
+    /*
     Name: elvanor.M2MServiceReference1a.M2MServiceContract 
     Namespace: http://tempuri.org/ 
     Operations:

@@ -1,5 +1,5 @@
 namespace elvanor.MachineServiceReference1a {
-    /* - SKELETON SUMMARY -
+    /*
     Name: elvanor.MachineServiceReference1a.MachineService 
     Namespace: http://schema.dallavex.com/2012/10/24 
     Operations:
