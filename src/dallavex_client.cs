@@ -52,7 +52,7 @@ namespace elvanor
         public const string FSM_DEVICE_STATE_MESSAGE = "PrinterError";
         public const string FSM_EVENTID = "EventId";
         public const string FSM_MAINTENANCE_MESSAGE = "Maintenance";
-        public const string FSM_MIPPAT_SER = "markerserial";
+        public const string FSM_MIBPAT_SER = "markerserial";
 
         public const string DALLAVEX_UNKNOWN_COLORANTTYPE = "Unknown";
         public const int DALLAVEX_CONSUMABLE_TYPE_UNKNOWN = 1;
@@ -301,10 +301,10 @@ namespace elvanor
                             {
                                 printers.Add(new_printer);
                                 retval = import_counters(data_item, meter_list);
-                                M2MServiceReference1a.DeviceConsumableReadingDataContract p = new M2MServiceReference1a.DeviceConsumableReadingDataContract();
-                                p.ExternalDeviceId = new_printer.ExternalDeviceId;
-                                p.MeterReading = meter_list.ToArray();
-                                meterreadings.Add(p);
+                                M2MServiceReference1a.DeviceConsumableReadingDataContract printer_meter_readings = new M2MServiceReference1a.DeviceConsumableReadingDataContract();
+                                printer_meter_readings.ExternalDeviceId = new_printer.ExternalDeviceId;
+                                printer_meter_readings.MeterReading = meter_list.ToArray();
+                                meterreadings.Add(printer_meter_readings);
                             }
                             M2MServiceReference1a.DeviceConsumableReadingDataContract printer_readings = meterreadings.Find(dcr => dcr.ExternalDeviceId == new_printer.ExternalDeviceId);
                             if (printer_readings != null)
@@ -397,7 +397,7 @@ namespace elvanor
             {
                 if (fsm_mib_patterns.fsm_xml_patterns != null)
                 {
-                    XElement serial_mib_elements = fsm_mib_patterns.fsm_xml_patterns.Element(FSM_MIPPAT_SER);
+                    XElement serial_mib_elements = fsm_mib_patterns.fsm_xml_patterns.Element(FSM_MIBPAT_SER);
                     if (serial_mib_elements != null)
                     {
                         marker_serials = serial_mib_elements.Elements();
@@ -421,12 +421,12 @@ namespace elvanor
             
             try
             {
-                string tmp_level_string = "";
+                string colorant_type = "";
                 cl.ConsumableLevel = (float)data_item.Element(FSM_CONSUMABLE_LEVEL);
-                tmp_level_string = (string)(data_item.Element(FSM_COLORANT_TYPE));
-                if (!string.IsNullOrEmpty(tmp_level_string))
+                colorant_type = (string)data_item.Element(FSM_COLORANT_TYPE);
+                if (!string.IsNullOrEmpty(colorant_type))
                 {
-                    cl.ConsumableColorantType = tmp_level_string;
+                    cl.ConsumableColorantType = colorant_type;
                 }
             }
             catch
@@ -624,8 +624,7 @@ namespace elvanor
                             printers.Add(this_printer);
                             device_alert.ExternalDeviceId = this_printer.ExternalDeviceId;
                             device_alert.ExternalEntity = this_printer.ExternalDeviceId;
-                            DateTime tmp_datetime = fsm_xml.convert_datetime(data_item);
-                            device_alert.StartedAt = tmp_datetime;
+                            device_alert.StartedAt = fsm_xml.convert_datetime(data_item);
                             device_alert.LastUpdateAt = DateTime.Now.ToLocalTime();
                             if (fsm_xml.GetFiletype() == dallavex_client.FSM_PRINTERPROBLEM)
                             {
